@@ -97,7 +97,7 @@ namespace ScannerCast.StandIn
 
 		public County[] getMetroAreaInfo(int mid, authInfo authInfo)
 		{
-			return MetroCounties(mid).Select(Make<County>).ToArray();
+			return Ids(Find("metro", "mid", mid), "counties").Select(id => Make<County>(Find("county", "ctid", id))).ToArray();
 		}
 
 		public AgencyInfo getAgencyInfo(int aid, authInfo authInfo)
@@ -126,17 +126,19 @@ namespace ScannerCast.StandIn
 
 		public searchFreqResult[] searchCountyFreq(int ctid, decimal freq, string tone, authInfo authInfo)
 		{
-			return Search(new[] { ctid }, freq, tone);
+			return Search(f => Ctid(f) == ctid, freq, tone);
 		}
 
 		public searchFreqResult[] searchStateFreq(int stid, decimal freq, string tone, authInfo authInfo)
 		{
-			return Search(null, freq, tone, Find("state", "stid", stid));
+			XElement state = Find("state", "stid", stid);
+			return Search(f => f.Ancestors().Contains(state), freq, tone);
 		}
 
 		public searchFreqResult[] searchMetroFreq(int mid, decimal freq, string tone, authInfo authInfo)
 		{
-			return Search(MetroCounties(mid).Select(c => (int)c.Attribute("ctid")).ToArray(), freq, tone);
+			int[] counties = Ids(Find("metro", "mid", mid), "counties");
+			return Search(f => counties.Contains(Ctid(f)), freq, tone);
 		}
 
 		public Trs getTrsDetails(int sid, authInfo authInfo)
@@ -298,21 +300,23 @@ namespace ScannerCast.StandIn
 			return owner.Descendants("freq").Where(f => Ids(f, "tags").Contains(tag)).Select(Make<freq>).ToArray();
 		}
 
-		private XElement[] MetroCounties(int mid)
+		/// <summary>
+		/// The frequencies within the area whose output frequency is freq, and whose tone is tone
+		/// where one is given.
+		/// </summary>
+		private searchFreqResult[] Search(Func<XElement, bool> within, decimal freq, string tone)
 		{
-			return Ids(Find("metro", "mid", mid), "counties").Select(id => Find("county", "ctid", id)).ToArray();
+			return _data.Descendants("freq").Where(within)
+				.Where(f => (decimal)f.Attribute("out") == freq && (string.IsNullOrEmpty(tone) || (string)f.Attribute("tone") == tone))
+				.Select(Make<searchFreqResult>).ToArray();
 		}
 
 		/// <summary>
-		/// The frequencies whose output frequency is freq, and whose tone is tone where one is given,
-		/// within the state, or within the counties (their own and their agencies' frequencies).
+		/// The county of a frequency: its agency's (0 for a statewide agency), else its county's.
 		/// </summary>
-		private searchFreqResult[] Search(int[] counties, decimal freq, string tone, XElement state = null)
+		private static int Ctid(XElement freq)
 		{
-			return _data.Descendants("freq")
-				.Where(f => state != null ? f.Ancestors("state").Contains(state) : counties.Contains(Make<searchFreqResult>(f).ctid))
-				.Where(f => (decimal)f.Attribute("out") == freq && (string.IsNullOrEmpty(tone) || (string)f.Attribute("tone") == tone))
-				.Select(Make<searchFreqResult>).ToArray();
+			return (int)freq.Ancestors().Attributes("ctid").First();
 		}
 
 		private static int[] Ids(XElement element, string attribute)
