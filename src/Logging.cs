@@ -132,9 +132,9 @@ namespace ScannerCast
 		public static void WriteToLog(string message, Boolean detailed)
 		{
 			// The detailed flag is set only by the DETAILED level, so at BASIC a call with
-			// detailed true writes nothing, and a call with detailed false is dropped at every
-			// level; basic entries go through the single-argument overload.
-			if (detailed && _detailedLoggingEnabled)
+			// detailed true writes nothing, while a call with detailed false is a basic entry and
+			// is written at BASIC and DETAILED.
+			if (!detailed || _detailedLoggingEnabled)
 			{
 				// write the message to the log 
 				Logging.WriteToLog(_logName, message);

@@ -38,9 +38,11 @@ namespace ScannerCast.Tests
 				Logging.SetLoggingLevel(Logging.LogLevel.LOG_LEVEL_OFF);
 				Logging.WriteToLog("basic when off");
 				Logging.WriteToLog("detailed when off", true);
+				Logging.WriteToLog("not detailed when off", false);
 
 				string[] lines = File.ReadAllLines(path);
-				Assert.Equal(new[] { "basic entry", "basic at detailed", "detailed at detailed" },
+				Assert.Equal(new[] { "basic entry", "not detailed at basic", "basic at detailed",
+					"detailed at detailed", "not detailed at detailed" },
 					lines.Select(l => l.Split('\t')[1]));
 				foreach (string line in lines)
 				{
